@@ -7,7 +7,8 @@ using UnityEngine.UI;
 
 var list = new GameObject();
 list.AddComponent<Text>();
-list.AddComponent<programyonet>().other = new GameObject();
+var other = new GameObject();
+list.AddComponent<programyonet>().other = other;
 var timer = new GameObject();
 timer.AddComponent<Text>();
 timer.AddComponent<saniye>();
@@ -32,6 +33,6 @@ do
     Engine.Frame((float)clock.Elapsed.TotalSeconds, key);
     clock.Restart();
     Console.WriteLine(list.GetComponent<Text>().text);
-    Console.WriteLine("other: " + (list.GetComponent<programyonet>().other.activeSelf ? "shown" : "hidden"));
+    Console.WriteLine("other: " + (other.activeSelf ? "shown" : "hidden"));
     Console.WriteLine(timer.GetComponent<Text>().text + "\n");
 } while ((line = Console.ReadLine()) != null);

@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine, not Unity: only the members the scripts call, plus what plays the engine's
-// part (GameObject, AddComponent, Engine.Frame, a click through onClick.Invoke).
+// part (new GameObject, AddComponent, activeSelf, Engine.Frame, a click through onClick.Invoke).
 using System;
 using System.Collections;
 using System.Collections.Generic;
