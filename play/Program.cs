@@ -34,5 +34,6 @@ do
     clock.Restart();
     Console.WriteLine(list.GetComponent<Text>().text);
     Console.WriteLine("other: " + (other.activeSelf ? "shown" : "hidden"));
+    Console.WriteLine("button: " + (myButton.IsDestroyed() ? "destroyed" : "shown"));
     Console.WriteLine(timer.GetComponent<Text>().text + "\n");
 } while ((line = Console.ReadLine()) != null);

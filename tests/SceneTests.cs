@@ -1,5 +1,4 @@
 extern alias button;
-using System;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -81,7 +80,7 @@ public class SceneTests
     }
 
     [Fact]
-    public void ClickRunsTaskOnClickThroughTheListenerStartAdded()
+    public void ClickDestroysTheButtonThroughTheListenerStartAdded()
     {
         var gameObject = new GameObject();
         var myButton = gameObject.AddComponent<Button>();
@@ -89,8 +88,6 @@ public class SceneTests
         buttonTest.MyButton = myButton;
         Engine.Frame(1);
         myButton.onClick.Invoke();
-        // TaskOnClick reads MyButton at each click: without one it fails, which shows the listener ran it
-        buttonTest.MyButton = null;
-        Assert.Throws<NullReferenceException>(() => myButton.onClick.Invoke());
+        Assert.True(myButton.IsDestroyed());
     }
 }

@@ -57,6 +57,7 @@ namespace UnityEngine
         public GameObject gameObject { get; internal set; }
         public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
         public void StartCoroutine(IEnumerator routine) { Engine.Resume(routine); }
+        public static void Destroy(GameObject gameObject) { GameObject.scene.Remove(gameObject); }
 
         // Start and Update are private in the scripts: found by name, as Unity finds them
         internal void Call(string name)
@@ -104,7 +105,7 @@ namespace UnityEngine.UI
     public class Button : MonoBehaviour
     {
         public readonly ButtonClickedEvent onClick = new ButtonClickedEvent();
-        public bool IsDestroyed() { return false; } // nothing is destroyed in this stand-in
+        public bool IsDestroyed() { return !GameObject.scene.Contains(gameObject); }
 
         public class ButtonClickedEvent
         {

@@ -15,6 +15,6 @@ public class main : MonoBehaviour
     private void TaskOnClick()
     {
         Button b = MyButton.GetComponent<Button>();
-        b.IsDestroyed();
+        if (!b.IsDestroyed()) Destroy(b.gameObject);
     }
 }
