@@ -4,7 +4,7 @@ using UnityEngine.UI;
 public class saniye : MonoBehaviour
 {
     public Text mytext;
-    float saniye1 = 60;
+    float kalanSaniye = 60;
     // Start is called before the first frame update
     void Start()
     {
@@ -12,11 +12,11 @@ public class saniye : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        saniye1 -= Time.deltaTime;
+        kalanSaniye -= Time.deltaTime;
         mytext = this.gameObject.GetComponent<Text>();
-        if (saniye1 > 0)
+        if (kalanSaniye > 0)
         {
-            mytext.text = "Kalan Saniye:" + saniye1 + "";
+            mytext.text = "Kalan Saniye:" + kalanSaniye + "";
         }
         else
         {
