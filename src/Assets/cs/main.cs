@@ -3,13 +3,13 @@ using UnityEngine;
 public class main : MonoBehaviour
 {
     public string count;
-    string[] arr2 = new string[] {"1. 1 tane Süt 2. 2 ekmek ", "1. 5 Yumurta 2. 2 paket yağ",  "1. 3 ekmek 2. 5 yumurta 3. 1 yağ" };
-    int c = 0;
+    string[] lists = new string[] {"1. 1 tane Süt 2. 2 ekmek ", "1. 5 Yumurta 2. 2 paket yağ",  "1. 3 ekmek 2. 5 yumurta 3. 1 yağ" };
+    int total = 0;
     
     // Start is called before the first frame update
     void Start()
     {
-        count = arr2[0];
+        count = lists[0];
     }
 
     // Update is called once per frame
@@ -17,31 +17,31 @@ public class main : MonoBehaviour
     {
         if (Input.GetKeyDown(KeyCode.Keypad1))
         {
-            c = c + 1;
+            total = total + 1;
         }
         if(Input.GetKeyDown(KeyCode.Keypad2))
         {
-            c = c + 10;
+            total = total + 10;
         }
         if (Input.GetKeyDown(KeyCode.Keypad3))
         {
-            c = c + 100;
+            total = total + 100;
         }
         if (Input.GetKeyDown(KeyCode.Keypad4))
         {
-            c = c + 1000;
+            total = total + 1000;
         }
-        if(c == 21)
+        if(total == 21)
         {
-            count = arr2[1];
+            count = lists[1];
         }
-        else if(c == 5221)
+        else if(total == 5221)
         {
-            count= arr2[2];
+            count= lists[2];
         }
-        else if(c == 10351)
+        else if(total == 10351)
         {
-            count = arr2[0];    
+            count = lists[0];    
         }
     }
 }

@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class uruntıkla : MonoBehaviour
 {
-    int c = 0;
+    int total = 0;
     // Start is called before the first frame update
     void Start()
     {
@@ -13,19 +13,19 @@ public class uruntıkla : MonoBehaviour
     {
         if (Input.GetKeyDown(KeyCode.Keypad1))
         {
-            c = c + 1;
+            total = total + 1;
         }
         else if(Input.GetKeyDown(KeyCode.Keypad2))
         {
-            c = c + 10;
+            total = total + 10;
         }
         else if(Input.GetKeyDown(KeyCode.Keypad3))
         {
-            c = c + 100;
+            total = total + 100;
         }
         else if(Input.GetKeyDown(KeyCode.Keypad4))
         {
-            c = c + 1000;
+            total = total + 1000;
         }
     }
 }
