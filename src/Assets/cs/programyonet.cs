@@ -8,19 +8,19 @@ public class programyonet : MonoBehaviour
     public GameObject other; 
     string count;
     int dogru = 0; 
-    string[] arr2 = new string[] { "1. 1 tane Süt \n 2. 2 ekmek ", 
+    string[] lists = new string[] { "1. 1 tane Süt \n 2. 2 ekmek ", 
         "1. 5 yumurta\n 2. 2 paket yağ",  
         "1. 3 ekmek\n 2. 5 yumurta\n 3. 1 paket yağ", 
         "1. 1 süt\n 2. 2 yumurta\n 3. 4 ekmek", 
         "1. 3 yumurta", 
         "1. 1 paket yağ\n 2. 1 süt", 
         "1. 5 ekmek" }; 
-    int c = 0;
+    int total = 0;
     // Start is called before the first frame update
     void Start()
     {
         mytext = this.gameObject.GetComponent<Text>();
-        mytext.text = arr2[0];
+        mytext.text = lists[0];
     }
 
     // Update is called once per frame
@@ -29,66 +29,66 @@ public class programyonet : MonoBehaviour
         mytext = this.gameObject.GetComponent<Text>();
         if (Input.GetKeyDown(KeyCode.Keypad1))
         {
-            c = c + 1;
+            total = total + 1;
         }
         else if(Input.GetKeyDown(KeyCode.Keypad2))
         {
-            c = c + 10;
+            total = total + 10;
         }
         else if(Input.GetKeyDown(KeyCode.Keypad3))
         {
-            c = c + 100;
+            total = total + 100;
         }
         else if(Input.GetKeyDown(KeyCode.Keypad4))
         {
-            c = c + 1000;
+            total = total + 1000;
         }
-        if(Input.GetKeyDown(KeyCode.KeypadEnter) && c==21)
+        if(Input.GetKeyDown(KeyCode.KeypadEnter) && total==21)
         {            
-            mytext.text  = arr2[1];
-            StartCoroutine(Dee(other));
+            mytext.text  = lists[1];
+            StartCoroutine(HideThenShow(other));
             dogru++;
             mytext.text = mytext.text + "\n\n\n SKOR : " + dogru + "";
         }
-        else if(Input.GetKeyDown(KeyCode.KeypadEnter) && c==5221)
+        else if(Input.GetKeyDown(KeyCode.KeypadEnter) && total==5221)
         {
-            mytext.text= arr2[2];
-            StartCoroutine(Dee(other));
+            mytext.text= lists[2];
+            StartCoroutine(HideThenShow(other));
             dogru++;
             mytext.text = mytext.text + "\n\n SKOR : " + dogru + "";
         }
-        else if(Input.GetKeyDown(KeyCode.KeypadEnter)&& c == 10351)
+        else if(Input.GetKeyDown(KeyCode.KeypadEnter)&& total == 10351)
         {
-            mytext.text = arr2[3];
-            StartCoroutine(Dee(other));
+            mytext.text = lists[3];
+            StartCoroutine(HideThenShow(other));
             dogru++;
             mytext.text = mytext.text + "\n\n\n SKOR : " + dogru + "";
         }
-        else if (Input.GetKeyDown(KeyCode.KeypadEnter) && c == 12392)
+        else if (Input.GetKeyDown(KeyCode.KeypadEnter) && total == 12392)
         {
-            mytext.text = arr2[4];
-            StartCoroutine(Dee(other));
+            mytext.text = lists[4];
+            StartCoroutine(HideThenShow(other));
             dogru++;
             mytext.text = mytext.text + "\n\n\n SKOR : " + dogru + "";
         }
-        else if (Input.GetKeyDown(KeyCode.KeypadEnter) && c == 15392)
+        else if (Input.GetKeyDown(KeyCode.KeypadEnter) && total == 15392)
         {
-            mytext.text = arr2[5];
-            StartCoroutine(Dee(other));
+            mytext.text = lists[5];
+            StartCoroutine(HideThenShow(other));
             dogru++;
             mytext.text = mytext.text + "\n\n\n SKOR : " + dogru + "";
         }
-        else if (Input.GetKeyDown(KeyCode.KeypadEnter) && c == 15493)
+        else if (Input.GetKeyDown(KeyCode.KeypadEnter) && total == 15493)
         {
-            mytext.text = arr2[6];
-            StartCoroutine(Dee(other));
+            mytext.text = lists[6];
+            StartCoroutine(HideThenShow(other));
             dogru++;
             mytext.text = mytext.text + "\n\n\n SKOR : " + dogru + "";
         }
-        else if (Input.GetKeyDown(KeyCode.KeypadEnter) && c == 15543)
+        else if (Input.GetKeyDown(KeyCode.KeypadEnter) && total == 15543)
         {
             mytext.text = "1. Level Bitti";
-            StartCoroutine(Dee(other));
+            StartCoroutine(HideThenShow(other));
             dogru++;
             mytext.text = mytext.text + "\n\n\n SKOR : " + dogru + "";
         }
@@ -97,7 +97,7 @@ public class programyonet : MonoBehaviour
             mytext.text = "Game Over";
         }
     }
-    IEnumerator Dee(GameObject other)
+    IEnumerator HideThenShow(GameObject other)
     {
         other.SetActive(false);
         yield return new WaitForSeconds(5);
